@@ -1,0 +1,3 @@
+public class GameSingleton {
+	public static int score;
+}

@@ -1,0 +1,3 @@
+public class PlayerControl {
+	public static bool fly, sprint;
+}

@@ -1,0 +1,3 @@
+public class SingletonControl {
+	public static bool showAd;
+}
